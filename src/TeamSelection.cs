@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 /// <summary>
 /// Team picker panel; it swaps itself for the Modes panel (back) or the Matches panel (tournament),

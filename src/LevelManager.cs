@@ -1,0 +1,4 @@
+public class LevelManager {
+    public static LevelManager Instance = new LevelManager();
+    public int Mode, Team;
+}
